@@ -28,7 +28,7 @@ public partial class Oids {
 	public static string oidScalesRulesNumberOfDaysOfMandatoryRestAfterXWorkingDays {get{return "8dad6c65-83f4-4890-a8e4-e6164ab7daa4";}}
 	#endregion Rules
 
-	#endregion Scale
+	#endregion Scales
 
 	#region Canteen
 	/// <summary>
